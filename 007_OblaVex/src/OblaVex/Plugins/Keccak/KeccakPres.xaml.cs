@@ -79,10 +79,8 @@ namespace OblaVex.Plugins.Keccak
         /// </summary>
         private void buttonSkipIntro_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            // The event is set before the flag, so a thread that wakes at once may read skipIntro
-            // as still false.
-            buttonNextClickedEvent.Set();
             skipIntro = true;
+            buttonNextClickedEvent.Set();
         }
 
         /// <summary>
